@@ -106,11 +106,11 @@ namespace MyTypingTutor
             bool isTextEntered = !string.IsNullOrEmpty(sourceTextBox?.Text);
             submitButton.Enabled = isTextEntered;
             userInputBox.Enabled = isTextEntered;
-            // Restart zeroes and starts the stopwatch on every source edit while nothing has been
-            // typed yet.
+            // Reset zeroes the stopwatch on every source edit while nothing has been typed yet;
+            // it starts at the first key in the lower box.
             if(isTextEntered && string.IsNullOrEmpty(userInputBox.Text))
             {
-                stopwatch.Restart();
+                stopwatch.Reset();
             }
         }
 
