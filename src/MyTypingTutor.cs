@@ -154,8 +154,8 @@ namespace MyTypingTutor
                 return;
             }
 
-            // Check if the typed character is correct
-            if (sourceTextBox.Text[userInputBox.Text.Length] != e.KeyChar)
+            // Check if the typed character is correct; Enter sends '\r' where the box holds a line break as '\n'
+            if (sourceTextBox.Text[userInputBox.Text.Length] != (e.KeyChar == '\r' ? '\n' : e.KeyChar))
             {
                 totalMistakes++;
                 // Update the total mistakes label dynamically
@@ -248,7 +248,7 @@ namespace MyTypingTutor
             double totalSeconds = stopwatch.Elapsed.TotalSeconds;
             // Words per minute with five characters counted as one word: 250 characters in 60
             // seconds gives 250 / 5 / 1 = 50.
-            double typingSpeed = userInputBox.Text.Length / 5.0 / (totalSeconds / 60.0);
+            double typingSpeed = totalSeconds > 0 ? userInputBox.Text.Length / 5.0 / (totalSeconds / 60.0) : 0;
             string testStatus = null;
             // Completed only when every source position was typed; an early submit still scores
             // speed on what was typed.
@@ -285,6 +285,7 @@ namespace MyTypingTutor
             // ShowDialog blocks until the result window closes, so the reset below runs only
             // afterwards.
             resultForm.ShowDialog();
+            resultForm.Dispose();
 
             // Reset everything after the result form is closed
             stopwatch.Reset();
@@ -292,6 +293,8 @@ namespace MyTypingTutor
             userInputBox.Clear();
             totalMistakes = 0;
             mistakeLabel.Text = "Mistakes:";
+            mistakeLabel.BackColor = System.Drawing.SystemColors.MenuHighlight;
+            mistakeLabel.ForeColor = System.Drawing.SystemColors.Control;
             // HighlightText returns early when the input is empty, so clearing the input leaves
             // old colours; this resets them by hand.
             sourceTextBox.SelectAll();
@@ -359,6 +362,7 @@ namespace MyTypingTutor
         {
             ShowRecordsForm showResults = new ShowRecordsForm();
             showResults.ShowDialog(); // Open the form as a dialog
+            showResults.Dispose();
         }
 
         protected override void Dispose(bool disposing)

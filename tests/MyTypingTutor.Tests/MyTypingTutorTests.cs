@@ -62,8 +62,8 @@ namespace MyTypingTutor.Tests
 
         private void Click(string button) => Get<Button>(form, button).PerformClick();
 
-        // Closes the modal window titled so once it is open, keeping it in closedWindow
-        private void CloseWhenOpen(string title)
+        // Closes the modal window titled so once it is open, after read, keeping it in closedWindow
+        private void CloseWhenOpen(string title, Action<Form> read = null)
         {
             closedWindow = null;
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -74,6 +74,7 @@ namespace MyTypingTutor.Tests
                 {
                     timer.Stop();
                     closedWindow = window;
+                    read?.Invoke(window);
                     window.Close();
                 }
             };
@@ -87,6 +88,16 @@ namespace MyTypingTutor.Tests
             CloseWhenOpen("Result");
             Click("submitButton");
             Assert.NotNull(closedWindow);
+        }
+
+        // The records window's rows, read while it is open since closing disposes it
+        private string[][] ShowRecords()
+        {
+            string[][] rows = null;
+            CloseWhenOpen("Records", window => rows = Get<DataGridView>(window, "recordsGridView").Rows.Cast<DataGridViewRow>()
+                .Select(row => row.Cells.Cast<DataGridViewCell>().Select(cell => (string)cell.Value).ToArray()).ToArray());
+            Click("recordsButton");
+            return rows;
         }
 
         [Fact]
@@ -140,6 +151,12 @@ namespace MyTypingTutor.Tests
             string rtf = Box("sourceTextBox").Rtf;
             Assert.Contains(@"{\colortbl \red0\green0\blue0;\red0\green128\blue0;\red255\green0\blue0;}", rtf);
             Assert.Contains(@"\cf1 a\cf0 \cf2 b\cf0 \cf1 c", rtf);
+
+            // Enter sends '\r' where the source holds its line break as '\n'
+            Box("sourceTextBox").Text = "a\nb";
+            Box("userInputBox").Clear();
+            Type("userInputBox", "a\r");
+            Assert.Equal("Mistakes: 1", Text("mistakeLabel"));
         }
 
         [Fact]
@@ -178,20 +195,16 @@ namespace MyTypingTutor.Tests
         [Fact]
         public void RecordsListsEachSavedResult()
         {
-            CloseWhenOpen("Records");
-            Click("recordsButton");
-            Assert.Empty(Get<DataGridView>(closedWindow, "recordsGridView").Rows);
+            Assert.Empty(ShowRecords());
 
             Submit("abcd", "abcd");
             Submit("xy", "x");
-            CloseWhenOpen("Records");
-            Click("recordsButton");
-            DataGridViewRowCollection rows = Get<DataGridView>(closedWindow, "recordsGridView").Rows;
-            Assert.Equal(2, rows.Count);
-            Assert.Equal("Completed", rows[0].Cells[2].Value);
-            Assert.Equal("100.00", rows[0].Cells[8].Value);
-            Assert.Equal("Incomplete", rows[1].Cells[2].Value);
-            Assert.Equal("2", rows[1].Cells[3].Value);
+            string[][] rows = ShowRecords();
+            Assert.Equal(2, rows.Length);
+            Assert.Equal("Completed", rows[0][2]);
+            Assert.Equal("100.00", rows[0][8]);
+            Assert.Equal("Incomplete", rows[1][2]);
+            Assert.Equal("2", rows[1][3]);
         }
 
         [Fact]
