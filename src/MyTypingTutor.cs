@@ -360,9 +360,9 @@ namespace MyTypingTutor
 
         private void recordsButton_Click(object sender, EventArgs e)
         {
-            ShowRecordsForm showResults = new ShowRecordsForm();
-            showResults.ShowDialog(); // Open the form as a dialog
-            showResults.Dispose();
+            ShowRecordsForm showRecordsForm = new ShowRecordsForm();
+            showRecordsForm.ShowDialog(); // Open the form as a dialog
+            showRecordsForm.Dispose();
         }
 
         protected override void Dispose(bool disposing)
