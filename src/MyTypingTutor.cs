@@ -303,8 +303,7 @@ namespace MyTypingTutor
             // Reset highlighting for the source text
             if (!string.IsNullOrEmpty(sourceTextBox.Text))
             {
-                int nextCharIndex = 0;
-                sourceTextBox.Select(nextCharIndex, 1);
+                sourceTextBox.Select(0, 1);
                 sourceTextBox.SelectionColor = System.Drawing.Color.Black;
                 sourceTextBox.SelectionFont = new Font(sourceTextBox.Font.FontFamily, fontSize, FontStyle.Italic);
             }
